@@ -23,7 +23,7 @@ public class AdmobInterstitial : MonoBehaviour
 		s_Controller = this;
 		// Java object shared through a static field.
 		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-		jo.Call("playintads", new object[1] { InterUnit_Id });
+		jo.Call("playintads", InterUnit_Id);
 	}
 
 	public virtual void Update()
